@@ -37,8 +37,8 @@ public partial class ItemChange : MonoBehaviour
     }
     void SX()
     {
-        // This is the lower bound. Misura can reach 0 but not go below it.
-        if(Misura >0)
+        // This is the lower bound. 1 is the lowest index checked in Update, so SX stops there.
+        if(Misura >1)
         {
                  Misura--;
         }
@@ -422,11 +422,11 @@ public partial class ItemChange : MonoBehaviour
       
         if(Misura == 43)
         {
-            SharkfinBackpack.SetActive(true);
+            AnchorBackpack.SetActive(true);
         }
         if(Misura !=43)
         {
-            SharkfinBackpack.SetActive(false);
+            AnchorBackpack.SetActive(false);
         }
       
         if(Misura == 44)
