@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public partial class PageSlider
+{
+    public int Misura;
+    public GameObject destra;
+    public GameObject sinistra;
+}
